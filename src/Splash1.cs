@@ -12,6 +12,5 @@ public class Splash1 : MonoBehaviour
 		// scene.
 		yield return new WaitForSeconds(3f);
 		Application.LoadLevel("Level1");
-		yield break;
 	}
 }
