@@ -16,7 +16,10 @@ public static class Input
 {
 	public static KeyCode? keyDown;
 
-	public static bool GetKeyDown(KeyCode key) => key == keyDown;
+	public static bool GetKeyDown(KeyCode key)
+	{
+		return key == keyDown;
+	}
 }
 
 public static class Application
@@ -30,5 +33,8 @@ public static class Application
 		Console.WriteLine("Loaded " + name);
 	}
 
-	public static void Quit() => quitting = true;
+	public static void Quit()
+	{
+		quitting = true;
+	}
 }
